@@ -1,0 +1,9 @@
+namespace TELTATRO.AppKit
+{
+    /// <summary>
+    /// 閃光プレイヤーのインターフェース。
+    /// </summary>
+    public interface IFlashPlayer
+    {
+    }
+}
