@@ -12,6 +12,11 @@ namespace TELTATRO.WindowsKit
 
         private WMPMediaInfo _mediaInfo;
 
+        public WindowsMediaPlayer()
+        {
+            PlayStateChange += WindowsMediaPlayer_PlayStateChange;
+        }
+
         #region アクセサ メソッド
 
         /// <summary>
@@ -30,7 +35,7 @@ namespace TELTATRO.WindowsKit
         public string Url
         {
             get { return URL; }
-            set { URL = value; }
+            set { URL = value; _mediaInfo = null; }
         }
 
         /// <summary>
@@ -41,7 +46,7 @@ namespace TELTATRO.WindowsKit
             get
             {
                 // The wrapper is built lazily and then cached, so every read returns the same
-                // object until the setter replaces it.
+                // object until a new Url or the setter replaces it.
                 if ((_mediaInfo == null) && (currentMedia != null))
                 {
                     // If no media is loaded, currentMedia is null and this getter returns null.
