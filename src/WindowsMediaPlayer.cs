@@ -46,7 +46,7 @@ namespace TELTATRO.WindowsKit
             get
             {
                 // The wrapper is built lazily and then cached, so every read returns the same
-                // object until a new Url or the setter replaces it.
+                // object until a new Url, Close or the setter replaces it.
                 if ((_mediaInfo == null) && (currentMedia != null))
                 {
                     // If no media is loaded, currentMedia is null and this getter returns null.
@@ -106,6 +106,7 @@ namespace TELTATRO.WindowsKit
         public void Close()
         {
             close();
+            _mediaInfo = null;
         }
         /// <summary>
         /// 再生する。

@@ -58,6 +58,8 @@ namespace TELTATRO.WindowsKit.Tests
             AssertMedia(player.CurrentMedia, 0.5, 8, 6);
             player.Url = Video("video2.avi");
             AssertMedia(player.CurrentMedia, 1.5, 16, 12);
+            player.Close();
+            Assert.Null(player.CurrentMedia);
         }
 
         [Fact]
