@@ -5,7 +5,7 @@ using AxShockwaveFlashObjects;
 namespace TELTATRO.WindowsKit
 {
     /// <summary>
-    /// 閃光プレイヤー。
+    /// Flashプレイヤー。
     /// </summary>
     public class FlashPlayer : AxShockwaveFlash, IFlashPlayer, IControl
     {

@@ -1,7 +1,7 @@
 namespace TELTATRO.AppKit
 {
     /// <summary>
-    /// 閃光プレイヤーのインターフェース。
+    /// Flashプレイヤーのインターフェース。
     /// </summary>
     public interface IFlashPlayer
     {
