@@ -1,5 +1,4 @@
 using TELTATRO.CoreKit;
-using System.Xml.XPath;
 
 namespace TELTATRO.WindowsKit
 {

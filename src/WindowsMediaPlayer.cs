@@ -1,4 +1,3 @@
-using TELTATRO.WindowsKit;
 using TELTATRO.CommonInterfacesKit;
 using WMPLib;
 
